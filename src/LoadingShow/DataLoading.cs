@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+
+using MivoVik.ResponseEntity;
+using MivoVik.ManageCenter;
+using MivoVik.Common;
+
+namespace MivoVik.WinUI.LoadingShow
+{
+    public partial class DataLoading : Form
+    {
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.PictureBox pictureBox1;
+
+        public DataLoading()
+        {
+            InitializeComponent();
+        }
+    }
+}

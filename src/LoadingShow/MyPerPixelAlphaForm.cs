@@ -1,0 +1,6 @@
+namespace MivoVik.WinUI.LoadingShow
+{
+    public class MyPerPixelAlphaForm : PerPixelAlphaForm
+    {
+    }
+}

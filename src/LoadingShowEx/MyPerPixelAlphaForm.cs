@@ -1,0 +1,8 @@
+using MivoVik.WinUI.LoadingShow;
+
+namespace MivoVik.WinUI.LoadingShowEx
+{
+    public class MyPerPixelAlphaForm : PerPixelAlphaForm
+    {
+    }
+}

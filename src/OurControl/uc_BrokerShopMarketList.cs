@@ -1,0 +1,30 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+
+using MivoVik.Common;
+using MivoVik.ResponseEntity;
+using MivoVik.Service;
+
+using DevComponents.DotNetBar;
+using MivoVik.Common.Entity;
+using MivoVik.ManageCenter;
+using MivoVik.DelegateHandler;
+using MivoVik.WaitHandler;
+using MivoVik.RequestEntity;
+
+namespace MivoVik.WinUI.OurControl
+{
+    public partial class uc_BrokerShopMarketList : UserControl
+    {
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public uc_BrokerShopMarketList()
+        {
+            InitializeComponent();
+        }
+    }
+}
