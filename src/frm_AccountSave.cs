@@ -4,7 +4,6 @@ using DevComponents.DotNetBar;
 
 using MivoVik.ManageCenter;
 using MivoVik.Common;
-using MivoVik.ResponseEntity;
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;
 

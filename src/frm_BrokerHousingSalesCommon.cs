@@ -14,10 +14,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Web;
 using DevComponents.DotNetBar.Validator;
-using MivoVik.ResponseEntity;
-using MivoVik.DelegateHandler;
 using MivoVik.WinUI.OurControl;
-using MivoVik.WebToolKit;
 using MivoVik.RequestEntity;
 using MivoVik.WaitHandler;
 using MivoVik.WinUI.Properties;
@@ -25,7 +22,7 @@ using MivoVik.Common;
 
 namespace MivoVik.WinUI
 {
-    public class frm_BrokerHousingSalesCommon : Office2007Form
+    public partial class frm_BrokerHousingSalesCommon : Office2007Form
     {
         /// <summary>
         /// Backing field for strInfoId, which has a setter only, so callers can assign the id but
@@ -136,6 +133,11 @@ namespace MivoVik.WinUI
         private LabelX labelX4;
         private LabelX labelX5;
         private ListBox listAutoComplete;
+
+        public frm_BrokerHousingSalesCommon()
+        {
+            InitializeComponent();
+        }
 
          public string strInfoId
         {

@@ -12,16 +12,14 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Validator;
 using System.Collections;
 using System.Threading;
-using MivoVik.ResponseEntity;
 using MivoVik.WaitHandler;
-using MivoVik.DelegateHandler;
 using MivoVik.WinUI.OurControl;
 using MivoVik.Common;
 using MivoVik.ManageCenter;
 
 namespace MivoVik.WinUI
 {
-    public class frm_BrokerOfficeCommon : Office2007Form
+    public partial class frm_BrokerOfficeCommon : Office2007Form
     {
         private BackgroundWorker worker;
 
@@ -82,6 +80,14 @@ namespace MivoVik.WinUI
         private SuperTooltip superTooltipAll;
         private OpenFileDialog opePicDialog;
         private ToolTip toolTipMsg;
+
+        public frm_BrokerOfficeCommon()
+        {
+            InitializeComponent();
+            worker = new BackgroundWorker();
+            worker.DoWork += worker_DoWork;
+            Load += (s, e) => worker.RunWorkerAsync();
+        }
 
         #region 属性赋值
 

@@ -3,15 +3,11 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using MivoVik.Common.Entity;
 using MivoVik.Common;
-using MivoVik.Service;
-using MivoVik.ResponseEntity;
 using MivoVik.ManageCenter;
 using MivoVik.WaitHandler;
 using MivoVik.WinUI.LoadingShowEx;
 using MivoVik.RequestEntity;
-using MivoVik.UpdateSoft;
 
 namespace MivoVik.WinUI
 {

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using MivoVik.Common.Entity;
 using MivoVik.Common;
-using MivoVik.Service;
-using MivoVik.ResponseEntity;
 using MivoVik.ManageCenter;
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;

@@ -7,12 +7,13 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using MivoVik.UpdateSoft;
 using MivoVik.ManageCenter;
-using MivoVik.WinUI.email;
 using MivoVik.WaitHandler;
 using MivoVik.Common;
+using MivoVik.WebBrowser;
 using HtmlAgilityPack;
+using MivoVik.WebBrowserExtend;
+using MivoVik.WinUI.OurControl;
 using System.Runtime.InteropServices;
 
 namespace MivoVik.WinUI
@@ -77,6 +78,38 @@ namespace MivoVik.WinUI
         private ToolStripMenuItem ExitToolStripMenuItem;
         private System.Windows.Forms.WebBrowser webMarque;
 
+        private System.Timers.Timer t;
+
+        public frm_Main()
+        {
+            InitializeComponent();
+            _dicMain = new Dictionary<string, object>();
+            t = new System.Timers.Timer(60000);
+            t.Elapsed += t_Elapsed;
+            t.Start();
+            webMarque.ObjectForScripting = this;
+            btnItem_BrokerHousing.Click += (s, e) => new frm_BrokerHousingSalesCommon().Show();
+            btnItem_Broker_Office.Click += (s, e) => new frm_BrokerOfficeCommon().Show();
+            btnItem_BrokerShop.Click += (s, e) => new frm_BrokerShopCommon().Show();
+            btnItem_HouseMarket_Housing.Click += (s, e) => ShowInMain<uc_BrokerHousingMarketList>();
+            btnItem_HouseMarket_Office.Click += (s, e) => ShowInMain<uc_BrokerOfficeMarketList>();
+            btnItem_HouseMarket_Shop.Click += (s, e) => ShowInMain<uc_BrokerShopMarketList>();
+            btnItem_WebSite.Click += (s, e) => ShowInMain<uc_WebSiteList>();
+            btnItem_WaitSend.Click += (s, e) => ShowInMain<uc_PublishListExtended>();
+            btnItem_MyConfig.Click += (s, e) => new frm_SysSet().Show();
+            btnMatchGo.Click += (s, e) => new frm_Match().Show();
+            btnItem_New.Click += (s, e) => OpenEveryUrl("about:blank");
+            btnItem_ReLoad.Click += (s, e) =>
+            {
+                ExtendWebBrowser browser = ShowInMain<frm_Browser>().WindowManager.ActiveBrowser;
+                if (browser != null)
+                    browser.Refresh();
+            };
+            ShowToolStripMenuItem.Click += (s, e) => { Show(); Activate(); };
+            HideToolStripMenuItem.Click += (s, e) => Hide();
+            ExitToolStripMenuItem.Click += (s, e) => { notifyIcon_main.Visible = false; Application.Exit(); };
+        }
+
         /// <summary>
         /// System.Timers.Timer raises Elapsed on a thread-pool thread unless a SynchronizingObject
         /// is set, so this handler runs off the UI thread and must not touch controls directly.
@@ -91,6 +124,27 @@ namespace MivoVik.WinUI
         /// reading an absent key through the indexer throws KeyNotFoundException.
         /// </summary>
         private Dictionary<string, object> _dicMain;
+
+        /// <summary>
+        /// Shows the view of type T in pe_Main, the same instance each time.
+        /// </summary>
+        private T ShowInMain<T>() where T : Control, new()
+        {
+            object view;
+            if (!_dicMain.TryGetValue(typeof(T).Name, out view))
+            {
+                view = new T { Dock = DockStyle.Fill };
+                _dicMain.Add(typeof(T).Name, view);
+            }
+            pe_Main.Controls.Clear();
+            pe_Main.Controls.Add((Control)view);
+            return (T)view;
+        }
+
+        public void OpenEveryUrl(string sUrl)
+        {
+            ShowInMain<frm_Browser>().WindowManager.NewTab(sUrl);
+        }
 
         #region 滚动信息方法
 

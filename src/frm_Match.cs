@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using MivoVik.ManageCenter;
-using MivoVik.DelegateHandler;
 using MivoVik.RequestEntity;
-using MivoVik.Service;
 using MivoVik.WaitHandler;
 using MivoVik.WinUI.LoadingShowEx;
-using MivoVik.ResponseEntity;
 
 namespace MivoVik.WinUI
 {
@@ -23,9 +20,9 @@ namespace MivoVik.WinUI
     {
         BackgroundWorker worker;
 
-        WebBrowser wbMatch;
+        System.Windows.Forms.WebBrowser wbMatch;
 
-        WebBrowser wbMatchExtend;
+        System.Windows.Forms.WebBrowser wbMatchExtend;
 
         bool blInsertToParentUI;
 

@@ -5,10 +5,7 @@ using DevComponents.DotNetBar;
 using DevComponents.AdvTree;
 
 using MivoVik.ManageCenter;
-using MivoVik.Common.Entity;
 using MivoVik.Common;
-using MivoVik.ResponseEntity;
-using MivoVik.Service;
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;
 

@@ -4,9 +4,6 @@ using DevComponents.DotNetBar;
 
 using MivoVik.ManageCenter;
 using MivoVik.Common;
-using MivoVik.Service;
-using MivoVik.Common.Entity;
-using MivoVik.ResponseEntity;
 using MivoVik.RequestEntity;
 using MivoVik.WaitHandler;
 

@@ -8,18 +8,12 @@ using System.Windows.Forms;
 using System.Web;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Validator;
-using DevComponents.Tree;
 using MivoVik.WebBrowserExtend;
-using DevComponents.Tree.Design;
 using MivoVik.WaitHandler;
-using SHDocVw;
 using HtmlAgilityPack;
 using MivoVik.WinUI.LoadingShowEx;
 using MivoVik.WinUI.OurControl;
-using DevComponents.DotNetBar.Rendering;
-using AutomationDll;
 using MivoVik.Common;
 
 namespace MivoVik.WinUI
@@ -42,6 +36,22 @@ namespace MivoVik.WinUI
         private System.Windows.Forms.Panel panel_Person;
         private System.Windows.Forms.Panel panel_Pay;
         private System.Windows.Forms.Panel panel_SysSet;
+
+        public frm_SysSet()
+        {
+            InitializeComponent();
+            panel_SysSet.Controls.Add(new uc_SysSet { Dock = DockStyle.Fill });
+            panel_Pay.Controls.Add(new uc_PayFeeList { Dock = DockStyle.Fill });
+        }
+
+        /// <summary>
+        /// Puts a fresh uc_UserInfo in the personal info tab.
+        /// </summary>
+        private void PersonInfo()
+        {
+            panel_Person.Controls.Clear();
+            panel_Person.Controls.Add(new uc_UserInfo { Dock = DockStyle.Fill });
+        }
 
         private void frm_SysSet_FormClosing(object sender, FormClosingEventArgs e)
         {

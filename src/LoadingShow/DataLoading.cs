@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using MivoVik.ResponseEntity;
 using MivoVik.ManageCenter;
 using MivoVik.Common;
 

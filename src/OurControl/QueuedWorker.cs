@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using MivoVik.Common.Entity;
 
 namespace MivoVik.WinUI.OurControl
 {

@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using System.Threading;
 
 using MivoVik.Common;
-using MivoVik.ResponseEntity;
-using MivoVik.Service;
 using MivoVik.WinUI.LoadingShowEx;
 using DevComponents.DotNetBar;
-using MivoVik.Common.Entity;
 using MivoVik.ManageCenter;
-using MivoVik.DelegateHandler; 
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;
 using DevComponents.DotNetBar.Controls;

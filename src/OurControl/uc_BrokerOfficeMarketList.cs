@@ -2,13 +2,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using MivoVik.Common;
-using MivoVik.ResponseEntity;
-using MivoVik.Service;
 using MivoVik.WinUI.LoadingShowEx;
 using DevComponents.DotNetBar;
-using MivoVik.Common.Entity;
 using MivoVik.ManageCenter;
-using MivoVik.DelegateHandler;
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;
 

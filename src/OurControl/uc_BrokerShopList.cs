@@ -1,12 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using MivoVik.Common.Entity;
 using MivoVik.Common;
-using MivoVik.Service;
-using MivoVik.ResponseEntity;
 using MivoVik.ManageCenter;
-using MivoVik.DelegateHandler;
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;
 

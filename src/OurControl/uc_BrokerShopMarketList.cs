@@ -3,13 +3,9 @@ using System.Windows.Forms;
 
 
 using MivoVik.Common;
-using MivoVik.ResponseEntity;
-using MivoVik.Service;
 
 using DevComponents.DotNetBar;
-using MivoVik.Common.Entity;
 using MivoVik.ManageCenter;
-using MivoVik.DelegateHandler;
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;
 

@@ -1,7 +1,7 @@
 /*
  * A picture tile control with a picture box, delete link and tooltip; it turns orange while the
  * pointer is over the tile, its picture or its delete link, and back to WhiteSmoke when the
- * pointer leaves the tile or the picture.
+ * pointer leaves any of them.
  */
 using System;
 using System.Drawing;
@@ -14,7 +14,7 @@ using MivoVik.RequestEntity;
 
 namespace MivoVik.WinUI.OurControl
 {
-    public class uc_ImgView : UserControl
+    public partial class uc_ImgView : UserControl
     {
 
         MivoVik.RequestEntity.UpLoadPicRequestModel model;
@@ -25,6 +25,11 @@ namespace MivoVik.WinUI.OurControl
         private SuperTooltip superTooltip_Pic;
 
         private string _strSource;
+
+        public uc_ImgView()
+        {
+            InitializeComponent();
+        }
 
         private string _strName;
 
@@ -67,6 +72,11 @@ namespace MivoVik.WinUI.OurControl
         private void lbnDel_MouseEnter(object sender, EventArgs e)
         {
             this.BackColor = System.Drawing.Color.Orange;
+        }
+
+        private void lbnDel_MouseLeave(object sender, EventArgs e)
+        {
+            this.BackColor = System.Drawing.Color.WhiteSmoke;
         }
     }
 }

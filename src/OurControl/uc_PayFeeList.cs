@@ -1,14 +1,10 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using MivoVik.ResponseEntity;
 using MivoVik.ManageCenter;
 using MivoVik.Common;
-using MivoVik.Service;
 using MivoVik.WaitHandler;
-using MivoVik.Common.Entity;
 using MivoVik.RequestEntity;
-using MivoVik.DelegateHandler;
 
 namespace MivoVik.WinUI.OurControl
 {

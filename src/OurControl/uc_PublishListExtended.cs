@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using MivoVik.ManageCenter;
-using MivoVik.Common.Entity;
 using MivoVik.Common;
-using MivoVik.ResponseEntity;
-using MivoVik.Service;
 using MivoVik.RequestEntity;
 
 namespace MivoVik.WinUI.OurControl

@@ -4,15 +4,11 @@ using System.Threading;
 
 using DevComponents.DotNetBar;
 
-using MivoVik.Common.Entity;
 using MivoVik.Common;
-using MivoVik.ResponseEntity;
 using MivoVik.ManageCenter;
-using MivoVik.DelegateHandler;
 
 using MivoVik.WinUI.LoadingShowEx;
 using MivoVik.RequestEntity;
-using MivoVik.Service;
 using MivoVik.WaitHandler;
 
 namespace MivoVik.WinUI.OurControl

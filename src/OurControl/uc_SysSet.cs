@@ -3,11 +3,8 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using MivoVik.ResponseEntity;
-using MivoVik.Common.Entity;
 using MivoVik.Common;
 using MivoVik.ManageCenter;
-using MivoVik.Service;
 using MivoVik.WaitHandler;
 using MivoVik.RequestEntity;
 

@@ -5,10 +5,8 @@ using DevComponents.DotNetBar;
 
 using MivoVik.WaitHandler;
 using MivoVik.ManageCenter;
-using MivoVik.ResponseEntity;
 using MivoVik.Common;
 using MivoVik.RequestEntity;
-using MivoVik.Common.Entity;
 using MivoVik.WinUI.LoadingShowEx;
 
 namespace MivoVik.WinUI.OurControl

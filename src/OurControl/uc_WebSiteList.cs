@@ -12,7 +12,6 @@ using MivoVik.Common;
 using System.Threading;
 using System.ComponentModel;
 using MivoVik.WinUI.OurControl;
-using mshtml;
 using System.Web;
 
 namespace MivoVik.WinUI.OurControl
@@ -27,6 +26,19 @@ namespace MivoVik.WinUI.OurControl
         private BackgroundWorker worker;
 
         private BackgroundWorker workerex;
+
+        private AccountAliveChecker ble;
+
+        private System.Timers.Timer t;
+
+        public uc_WebSiteList()
+        {
+            InitializeComponent();
+            ble = new AccountAliveChecker(dgv_WebSiteList, dgv_Cell_BrokerWebSiteLoginName, dgv_Cell_TestToOpen, dgv_Cell_Alive);
+            t = new System.Timers.Timer(60000);
+            t.Elapsed += t_Elapsed;
+            t.Start();
+        }
 
         private IContainer components;
         private DataGridViewX dgv_WebSiteList;

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 
 namespace MivoVik.WebBrowser
 {
-    public class frm_Browser : System.Windows.Forms.UserControl
+    public partial class frm_Browser : System.Windows.Forms.UserControl
     {
         private System.ComponentModel.IContainer components;
         private PanelEx panelEx1;
@@ -22,6 +22,15 @@ namespace MivoVik.WebBrowser
         private Panel panel3;
         private SuperTabControl tabControl;
         private ComboBoxEx comboBoxEx_History;
+
+        public frm_Browser()
+        {
+            InitializeComponent();
+            list = new List<string>();
+            _windowManager = new BrowserManager(tabControl);
+            _windowManager.chanage = AddHistory;
+            goButton.Click += (s, e) => _windowManager.Open(comboBoxEx_History.Text);
+        }
 
         BrowserManager _windowManager;
         public BrowserManager WindowManager
@@ -35,14 +44,23 @@ namespace MivoVik.WebBrowser
         #region 下拉框历史Url输入选择框
 
         /// <summary>
-        /// A List&lt;string&gt; kept in the history region beside the combo box; it allows
-        /// duplicates and keeps insertion order.
+        /// A List&lt;string&gt; kept in the history region beside the combo box; each address
+        /// opened lands in both once, in the order first opened.
         /// </summary>
         private List<string> list;
 
+        private void AddHistory(string url)
+        {
+            if (list.Contains(url))
+                return;
+            list.Add(url);
+            comboBoxEx_History.Items.Add(url);
+        }
+
         private void comboBoxEx_History_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            if (comboBoxEx_History.SelectedIndex >= 0)
+                _windowManager.Open((string)comboBoxEx_History.SelectedItem);
         }
 
         #endregion

@@ -1,0 +1,6 @@
+namespace MivoVik.RequestEntity
+{
+    public class UpLoadPicRequestModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MivoVik.WaitHandler
+{
+    public delegate void ShowDownLoadInfo(string strInfo);
+
+    public delegate void UpdateCityItems();
+}
