@@ -117,7 +117,7 @@ namespace MivoVik.WinUI
             this.webMarque.Dock = DockStyle.Fill;
             this.webMarque.ScrollBarsEnabled = false;
             this.pe_Main.Dock = DockStyle.Fill;
-            this.notifyIcon_main.Text = "MivoVik";
+            this.notifyIcon_main.Text = "房源管理";
             this.notifyIcon_main.Icon = SystemIcons.Application;
             this.notifyIcon_main.Visible = true;
             this.notifyIcon_main.ContextMenuStrip = this.sysNotifyMenuStrip;
@@ -146,7 +146,7 @@ namespace MivoVik.WinUI
             this.panel_Top.Controls.Add(webMarque);
             this.Controls.AddRange(new Control[] { pe_Main, panel_Top, ribbonControl_Main, bar_Ststus });
             this.ClientSize = new Size(1000, 700);
-            this.Text = "MivoVik";
+            this.Text = "房源管理";
         }
     }
 }
