@@ -36,8 +36,7 @@ namespace MivoVik.Common
                 string strUrl = Convert.ToString(row.Cells[colUrl.Index].Value);
                 if (row.IsNewRow || strLoginName.Length == 0 || strUrl.Length == 0)
                     continue;
-                DataGridViewRow curRow = row;
-                Thread thread = new Thread(() => CheckAlive(curRow, strUrl));
+                Thread thread = new Thread(() => CheckAlive(row, strUrl));
                 thread.IsBackground = true;
                 ThreadManage.AddThread(thread);
                 thread.Start();

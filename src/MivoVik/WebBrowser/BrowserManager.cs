@@ -79,10 +79,11 @@ namespace MivoVik.WebBrowser
         /// </summary>
         public void Open(string url)
         {
-            if (ActiveBrowser == null)
+            ExtendWebBrowser browser = ActiveBrowser;
+            if (browser == null)
                 NewTab(url);
             else
-                Navigate(ActiveBrowser, url);
+                Navigate(browser, url);
         }
 
         private void Navigate(ExtendWebBrowser browser, string url)
