@@ -65,7 +65,7 @@ namespace MivoVik.WinUI
             this.label2 = new Label();
             this.superTabItem1 = new SuperTabItem();
             this.superTooltipAll = new SuperTooltip();
-            this.opePicDialog = new OpenFileDialog();
+            this.openPicDialog = new OpenFileDialog();
             this.toolTipMsg = new ToolTip();
             this.superTabControlPanel2 = new SuperTabControlPanel();
             this.superTabItem2 = new SuperTabItem();

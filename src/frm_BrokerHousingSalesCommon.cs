@@ -112,7 +112,7 @@ namespace MivoVik.WinUI
         private Label label2;
         private SuperTabItem superTabItem1;
         private SuperTooltip superTooltipAll;
-        private OpenFileDialog opePicDialog;
+        private OpenFileDialog openPicDialog;
         private ToolTip toolTipMsg;
         private SuperTabControlPanel superTabControlPanel2;
         private SuperTabItem superTabItem2;

@@ -62,7 +62,7 @@ namespace MivoVik.WinUI
             this.txtEmail = new TextBox();
             this.label18 = new Label();
             this.superTooltipAll = new SuperTooltip();
-            this.opePicDialog = new OpenFileDialog();
+            this.openPicDialog = new OpenFileDialog();
             this.toolTipMsg = new ToolTip();
             this.label1.Text = "类型：";
             this.label1.Location = new Point(10, 18);

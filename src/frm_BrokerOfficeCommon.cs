@@ -78,7 +78,7 @@ namespace MivoVik.WinUI
         private TextBox txtEmail;
         private Label label18;
         private SuperTooltip superTooltipAll;
-        private OpenFileDialog opePicDialog;
+        private OpenFileDialog openPicDialog;
         private ToolTip toolTipMsg;
 
         public frm_BrokerOfficeCommon()

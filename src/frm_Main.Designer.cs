@@ -46,7 +46,7 @@ namespace MivoVik.WinUI
             this.btnItem_PayFee = new ButtonItem();
             this.btnRegUrl = new ButtonItem();
             this.btnItem_Flush = new ButtonItem();
-            this.bar_Ststus = new Bar();
+            this.bar_Status = new Bar();
             this.labShowUserInfo = new LabelItem();
             this.btnCheckUpdate = new ButtonItem();
             this.labSplit_1 = new LabelItem();
@@ -104,7 +104,7 @@ namespace MivoVik.WinUI
             this.btnRegUrl.Text = "注册";
             this.btnItem_Flush.Text = "刷新";
             this.btnItem_WebSiteBack.Text = "网站后台";
-            this.bar_Ststus.Dock = DockStyle.Bottom;
+            this.bar_Status.Dock = DockStyle.Bottom;
             this.labShowUserInfo.Text = "用户：";
             this.labShowUserInfo.Image = global::MivoVik.WinUI.Properties.Resources.s_user;
             this.labAccountType.Text = "账户类型：";
@@ -133,7 +133,7 @@ namespace MivoVik.WinUI
             this.ribBar_Browser.Items.AddRange(new ToolStripItem[] { btnItem_New, btnItem_ReLoad, btnItem_DefaultUrl, btnItem_MsgUrl });
             this.ribbonBar_My.Items.Add(btnItem_MyConfig);
             this.ribbonBar_Help.Items.AddRange(new ToolStripItem[] { btnItem_PayFee, btnRegUrl, btnItem_Flush, btnItem_WebSiteBack });
-            this.bar_Ststus.Items.AddRange(new ToolStripItem[] { labShowUserInfo, labAccountType, labTime, labSplit_1, labUpdateInfo, btnCheckUpdate });
+            this.bar_Status.Items.AddRange(new ToolStripItem[] { labShowUserInfo, labAccountType, labTime, labSplit_1, labUpdateInfo, btnCheckUpdate });
             this.ribbonPanel_HouseInfo.Controls.AddRange(new Control[] { ribBar_InterNetHouseInfo, ribBar_HouseInfoSC, ribBar_BrokerHouseInfo });
             this.ribbonPanel_GroupSendHouseInfo.Controls.AddRange(new Control[] { ribBar_SendManager, ribBar_WebSite });
             this.ribbonPanel_MyMivoVik.Controls.AddRange(new Control[] { ribbonBar_My, ribBar_Browser });
@@ -144,7 +144,7 @@ namespace MivoVik.WinUI
             this.ribbonTabItem1.Controls.Add(ribbonPanel_Help);
             this.ribbonControl_Main.Controls.AddRange(new Control[] { ribTabItem_HouseInfo, ribTabItem_GroupSendHouseInfo, ribbonTabItem_Browser, ribbonTabItem1 });
             this.panel_Top.Controls.Add(webMarque);
-            this.Controls.AddRange(new Control[] { pe_Main, panel_Top, ribbonControl_Main, bar_Ststus });
+            this.Controls.AddRange(new Control[] { pe_Main, panel_Top, ribbonControl_Main, bar_Status });
             this.ClientSize = new Size(1000, 700);
             this.Text = "房源管理";
         }

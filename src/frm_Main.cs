@@ -60,7 +60,7 @@ namespace MivoVik.WinUI
         private ButtonItem btnItem_PayFee;
         private ButtonItem btnRegUrl;
         private ButtonItem btnItem_Flush;
-        private Bar bar_Ststus;
+        private Bar bar_Status;
         private LabelItem labShowUserInfo;
         private ButtonItem btnCheckUpdate;
         private LabelItem labSplit_1;

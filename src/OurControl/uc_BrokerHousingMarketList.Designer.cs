@@ -24,7 +24,7 @@ namespace MivoVik.WinUI.OurControl
             this.label1 = new Label();
             this.comboBoxEx_AreaRental = new ComboBoxEx();
             this.label2 = new Label();
-            this.comboBoxEx_RentalLastChanageTime = new ComboBoxEx();
+            this.comboBoxEx_RentalLastChangeTime = new ComboBoxEx();
             this.label3 = new Label();
             this.txtRentStart = new TextBox();
             this.label4 = new Label();
@@ -42,7 +42,7 @@ namespace MivoVik.WinUI.OurControl
             this.label10 = new Label();
             this.comboBoxEx_AreaSale = new ComboBoxEx();
             this.label9 = new Label();
-            this.comboBoxEx_Sale_LastChanageTime = new ComboBoxEx();
+            this.comboBoxEx_Sale_LastChangeTime = new ComboBoxEx();
             this.label8 = new Label();
             this.txtSale_Start = new TextBox();
             this.label6 = new Label();
@@ -51,7 +51,7 @@ namespace MivoVik.WinUI.OurControl
             this.toolTipMsg = new ToolTip();
             this.tooltipDisplayDelay = new Timer();
             this.superTooltip_MarketList = new SuperTooltip();
-            this.dgv_MarketRentalCell_LastChanageTime = new Col();
+            this.dgv_MarketRentalCell_LastChangeTime = new Col();
             this.dgv_MarketRentalCell_InfoTitle = new Col();
             this.dgv_MarketRentalCell_Rent = new Col();
             this.dgv_MarketRentalCell_RentType = new Col();
@@ -61,7 +61,7 @@ namespace MivoVik.WinUI.OurControl
             this.dgv_MarketRentalCell_Zx = new Col();
             this.dgv_MarketCell_Broker = new Col();
             this.dgv_RentalInfoId = new Col();
-            this.dgv_MarketSaleCell_LastChanageTime = new Col();
+            this.dgv_MarketSaleCell_LastChangeTime = new Col();
             this.dgv_MarketSaleCell_InfoTitle = new Col();
             this.dgv_MarketSaleCell_Price = new Col();
             this.dgv_MarketSaleCell_Fx = new Col();
@@ -100,7 +100,7 @@ namespace MivoVik.WinUI.OurControl
             this.comboBoxEx_AreaRental.Location = new Point(50, 6);
             this.label2.Text = "发布：";
             this.label2.Location = new Point(178, 10);
-            this.comboBoxEx_RentalLastChanageTime.Location = new Point(220, 6);
+            this.comboBoxEx_RentalLastChangeTime.Location = new Point(220, 6);
             this.label3.Text = "租金：";
             this.label3.Location = new Point(348, 10);
             this.txtRentStart.Location = new Point(390, 6);
@@ -117,7 +117,7 @@ namespace MivoVik.WinUI.OurControl
             this.comboBoxEx_AreaSale.Location = new Point(50, 6);
             this.label9.Text = "发布：";
             this.label9.Location = new Point(178, 10);
-            this.comboBoxEx_Sale_LastChanageTime.Location = new Point(220, 6);
+            this.comboBoxEx_Sale_LastChangeTime.Location = new Point(220, 6);
             this.label8.Text = "价格：";
             this.label8.Location = new Point(348, 10);
             this.txtSale_Start.Location = new Point(390, 6);
@@ -126,7 +126,7 @@ namespace MivoVik.WinUI.OurControl
             this.label6.Location = new Point(444, 10);
             this.txtSale_End.Location = new Point(462, 6);
             this.txtSale_End.Width = 50;
-            this.dgv_MarketRentalCell_LastChanageTime.HeaderText = "更新时间";
+            this.dgv_MarketRentalCell_LastChangeTime.HeaderText = "更新时间";
             this.dgv_MarketRentalCell_InfoTitle.HeaderText = "标题";
             this.dgv_MarketRentalCell_Rent.HeaderText = "租金";
             this.dgv_MarketRentalCell_RentType.HeaderText = "方式";
@@ -137,7 +137,7 @@ namespace MivoVik.WinUI.OurControl
             this.dgv_MarketCell_Broker.HeaderText = "经纪人";
             this.dgv_RentalInfoId.HeaderText = "编号";
             this.dgv_RentalInfoId.Visible = false;
-            this.dgv_MarketSaleCell_LastChanageTime.HeaderText = "更新时间";
+            this.dgv_MarketSaleCell_LastChangeTime.HeaderText = "更新时间";
             this.dgv_MarketSaleCell_InfoTitle.HeaderText = "标题";
             this.dgv_MarketSaleCell_Price.HeaderText = "售价";
             this.dgv_MarketSaleCell_Fx.HeaderText = "房型";
@@ -147,14 +147,14 @@ namespace MivoVik.WinUI.OurControl
             this.dgv_MarketSaleCell_Broker.HeaderText = "经纪人";
             this.dgv_SaleInfoId.HeaderText = "编号";
             this.dgv_SaleInfoId.Visible = false;
-            this.dgv_RentList.Columns.AddRange(new DataGridViewColumn[] { dgv_MarketRentalCell_LastChanageTime, dgv_MarketRentalCell_InfoTitle, dgv_MarketRentalCell_Rent, dgv_MarketRentalCell_RentType, dgv_MarketRentalCell_Fx, dgv_MarketRentalCell_UseArea, dgv_MarketRentalCell_FloorInfo, dgv_MarketRentalCell_Zx, dgv_MarketCell_Broker, dgv_RentalInfoId });
-            this.dgv_SaleList.Columns.AddRange(new DataGridViewColumn[] { dgv_MarketSaleCell_LastChanageTime, dgv_MarketSaleCell_InfoTitle, dgv_MarketSaleCell_Price, dgv_MarketSaleCell_Fx, dgv_MarketSaleCell_UseArea, dgv_MarketSaleCell_FloorInfo, dgv_MarketSaleCell_Zx, dgv_MarketSaleCell_Broker, dgv_SaleInfoId });
+            this.dgv_RentList.Columns.AddRange(new DataGridViewColumn[] { dgv_MarketRentalCell_LastChangeTime, dgv_MarketRentalCell_InfoTitle, dgv_MarketRentalCell_Rent, dgv_MarketRentalCell_RentType, dgv_MarketRentalCell_Fx, dgv_MarketRentalCell_UseArea, dgv_MarketRentalCell_FloorInfo, dgv_MarketRentalCell_Zx, dgv_MarketCell_Broker, dgv_RentalInfoId });
+            this.dgv_SaleList.Columns.AddRange(new DataGridViewColumn[] { dgv_MarketSaleCell_LastChangeTime, dgv_MarketSaleCell_InfoTitle, dgv_MarketSaleCell_Price, dgv_MarketSaleCell_Fx, dgv_MarketSaleCell_UseArea, dgv_MarketSaleCell_FloorInfo, dgv_MarketSaleCell_Zx, dgv_MarketSaleCell_Broker, dgv_SaleInfoId });
             this.pl_Rent_Page.Controls.Add(this.pager_HousingRent);
             this.pl_Sales_Page.Controls.Add(this.pager_HousingSales);
             this.panel_Rent_Top_Right.Controls.Add(this.btnRentalQuery);
             this.pl_Sale_Top_Right.Controls.Add(this.btnSalesQuery);
-            this.pl_Rent_Top.Controls.AddRange(new Control[] { panel_Rent_Top_Right, comboBoxEx_AreaRental, comboBoxEx_RentalLastChanageTime, txtRentStart, txtRentEnd, comboBoxEx_CzType, label5, label4, label3, label2, label1 });
-            this.pl_Sales_Top.Controls.AddRange(new Control[] { pl_Sale_Top_Right, comboBoxEx_AreaSale, comboBoxEx_Sale_LastChanageTime, txtSale_Start, txtSale_End, label6, label8, label9, label10 });
+            this.pl_Rent_Top.Controls.AddRange(new Control[] { panel_Rent_Top_Right, comboBoxEx_AreaRental, comboBoxEx_RentalLastChangeTime, txtRentStart, txtRentEnd, comboBoxEx_CzType, label5, label4, label3, label2, label1 });
+            this.pl_Sales_Top.Controls.AddRange(new Control[] { pl_Sale_Top_Right, comboBoxEx_AreaSale, comboBoxEx_Sale_LastChangeTime, txtSale_Start, txtSale_End, label6, label8, label9, label10 });
             this.tabControlPanel_Rent.Controls.AddRange(new Control[] { dgv_RentList, pl_Rent_Page, pl_Rent_Top });
             this.tabControlPanel_Sales.Controls.AddRange(new Control[] { dgv_SaleList, pl_Sales_Page, pl_Sales_Top });
             this.tabItem_Rent.Controls.Add(this.tabControlPanel_Rent);

@@ -30,7 +30,7 @@ namespace MivoVik.WinUI.OurControl
         private System.Windows.Forms.TextBox txtRentEnd;
         private System.Windows.Forms.TextBox txtRentStart;
         private System.Windows.Forms.Label label2;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_RentalLastChanageTime;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_RentalLastChangeTime;
         private System.Windows.Forms.Label label1;
         private DevComponents.DotNetBar.TabItem tabItem_Rent;
         private DevComponents.DotNetBar.TabControlPanel tabControlPanel_Sales;
@@ -45,7 +45,7 @@ namespace MivoVik.WinUI.OurControl
         private System.Windows.Forms.TextBox txtSale_End;
         private System.Windows.Forms.TextBox txtSale_Start;
         private System.Windows.Forms.Label label9;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_Sale_LastChanageTime;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_Sale_LastChangeTime;
         private System.Windows.Forms.Label label10;
         private DevComponents.DotNetBar.TabItem tabItem_Sales;
         private DevComponents.DotNetBar.Validator.Highlighter highlighter_MarketALL;
@@ -54,7 +54,7 @@ namespace MivoVik.WinUI.OurControl
         private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_AreaSale;
         private System.Windows.Forms.Timer tooltipDisplayDelay;
         private DevComponents.DotNetBar.SuperTooltip superTooltip_MarketList;
-        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketRentalCell_LastChanageTime;
+        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketRentalCell_LastChangeTime;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketRentalCell_InfoTitle;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketRentalCell_Rent;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketRentalCell_RentType;
@@ -64,7 +64,7 @@ namespace MivoVik.WinUI.OurControl
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketRentalCell_Zx;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketCell_Broker;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_RentalInfoId;
-        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketSaleCell_LastChanageTime;
+        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketSaleCell_LastChangeTime;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketSaleCell_InfoTitle;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketSaleCell_Price;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_MarketSaleCell_Fx;

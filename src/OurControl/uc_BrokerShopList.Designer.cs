@@ -26,7 +26,7 @@ namespace MivoVik.WinUI.OurControl
             this.txtRentEnd = new TextBox();
             this.txtRentStart = new TextBox();
             this.label2 = new Label();
-            this.comboBoxEx_RentalLastChanageTime = new ComboBoxEx();
+            this.comboBoxEx_RentalLastChangeTime = new ComboBoxEx();
             this.label1 = new Label();
             this.tabItem_Rent = new TabItem();
             this.tabControlPanel_Sales = new TabControlPanel();
@@ -41,7 +41,7 @@ namespace MivoVik.WinUI.OurControl
             this.pl_Trans_Page = new Panel();
             this.pager_ShopTrans = new Pager();
             this.panel1 = new Panel();
-            this.dgv_RentalCell_ShopLastChanageTime = new Col();
+            this.dgv_RentalCell_ShopLastChangeTime = new Col();
             this.dgv_RentalCell_ShopInfoTitle = new Col();
             this.dgv_RentalCell_ShopRent = new Col();
             this.dgv_RentalCell_ShopUseArea = new Col();
@@ -58,7 +58,7 @@ namespace MivoVik.WinUI.OurControl
             this.label5 = new Label();
             this.comboBoxEx_SalePubTime = new ComboBoxEx();
             this.label6 = new Label();
-            this.dgv_SaleCell_LastChanageTime = new Col();
+            this.dgv_SaleCell_LastChangeTime = new Col();
             this.dgv_SaleCell_ShopInfoTitle = new Col();
             this.dgv_SaleCell_UseArea = new Col();
             this.dgv_SaleCell_Price = new Col();
@@ -93,7 +93,7 @@ namespace MivoVik.WinUI.OurControl
             this.tabItem_Rent.Text = "出租";
             this.tabControlPanel_Rent.Dock = DockStyle.Fill;
             this.dgv_RentShopList.Dock = DockStyle.Fill;
-            this.dgv_RentalCell_ShopLastChanageTime.HeaderText = "更新时间";
+            this.dgv_RentalCell_ShopLastChangeTime.HeaderText = "更新时间";
             this.dgv_RentalCell_ShopInfoTitle.HeaderText = "标题";
             this.dgv_RentalCell_ShopRent.HeaderText = "租金";
             this.dgv_RentalCell_ShopUseArea.HeaderText = "面积";
@@ -110,7 +110,7 @@ namespace MivoVik.WinUI.OurControl
             this.panel_Rent_Top_Right.Dock = DockStyle.Right;
             this.label1.Text = "更新时间：";
             this.label1.Location = new Point(0, 10);
-            this.comboBoxEx_RentalLastChanageTime.Location = new Point(66, 6);
+            this.comboBoxEx_RentalLastChangeTime.Location = new Point(66, 6);
             this.label2.Text = "租金：";
             this.label2.Location = new Point(192, 10);
             this.txtRentStart.Location = new Point(234, 6);
@@ -123,7 +123,7 @@ namespace MivoVik.WinUI.OurControl
             this.tabItem_Sales.Text = "出售";
             this.tabControlPanel_Sales.Dock = DockStyle.Fill;
             this.dgv_SaleShopList.Dock = DockStyle.Fill;
-            this.dgv_SaleCell_LastChanageTime.HeaderText = "更新时间";
+            this.dgv_SaleCell_LastChangeTime.HeaderText = "更新时间";
             this.dgv_SaleCell_ShopInfoTitle.HeaderText = "标题";
             this.dgv_SaleCell_UseArea.HeaderText = "面积";
             this.dgv_SaleCell_Price.HeaderText = "售价";
@@ -186,16 +186,16 @@ namespace MivoVik.WinUI.OurControl
             this.buttonX3.Text = "查询";
             this.buttonX3.Location = new Point(744, 5);
             this.panel2.Width = 824;
-            this.panel_Rent_Top_Right.Controls.AddRange(new Control[] { comboBoxEx_RentalLastChanageTime, txtRentStart, txtRentEnd, buttonX1, label1, label2, label3 });
+            this.panel_Rent_Top_Right.Controls.AddRange(new Control[] { comboBoxEx_RentalLastChangeTime, txtRentStart, txtRentEnd, buttonX1, label1, label2, label3 });
             this.pl_Rent_Top.Controls.Add(this.panel_Rent_Top_Right);
             this.pl_Rent_Page.Controls.Add(this.pager_ShopRent);
-            this.dgv_RentShopList.Columns.AddRange(new DataGridViewColumn[] { dgv_RentalCell_ShopLastChanageTime, dgv_RentalCell_ShopInfoTitle, dgv_RentalCell_ShopRent, dgv_RentalCell_ShopUseArea, dgv_RentCell_ShopType, dgv_RentalCell_OfficeState, dgv_RentalCell_View, dgv_RentalCell_Del, dgv_RentalCell_ShopInfoId });
+            this.dgv_RentShopList.Columns.AddRange(new DataGridViewColumn[] { dgv_RentalCell_ShopLastChangeTime, dgv_RentalCell_ShopInfoTitle, dgv_RentalCell_ShopRent, dgv_RentalCell_ShopUseArea, dgv_RentCell_ShopType, dgv_RentalCell_OfficeState, dgv_RentalCell_View, dgv_RentalCell_Del, dgv_RentalCell_ShopInfoId });
             this.tabControlPanel_Rent.Controls.AddRange(new Control[] { dgv_RentShopList, pl_Rent_Page, pl_Rent_Top });
             this.tabItem_Rent.Controls.Add(this.tabControlPanel_Rent);
             this.panel_Sales_Top_Right.Controls.AddRange(new Control[] { comboBoxEx_SalePubTime, txtSalesStart, txtSalesEnd, buttonX2, label6, label5, label4 });
             this.pl_Sales_Top.Controls.Add(this.panel_Sales_Top_Right);
             this.pl_Sales_Page.Controls.Add(this.pager_ShopSales);
-            this.dgv_SaleShopList.Columns.AddRange(new DataGridViewColumn[] { dgv_SaleCell_LastChanageTime, dgv_SaleCell_ShopInfoTitle, dgv_SaleCell_UseArea, dgv_SaleCell_Price, dgv_SaleCell_ShopType, dgv_SaleCell_State, dgv_SaleCell_View, dgv_SaleCell_Del, dgv_SaleCell_InfoId });
+            this.dgv_SaleShopList.Columns.AddRange(new DataGridViewColumn[] { dgv_SaleCell_LastChangeTime, dgv_SaleCell_ShopInfoTitle, dgv_SaleCell_UseArea, dgv_SaleCell_Price, dgv_SaleCell_ShopType, dgv_SaleCell_State, dgv_SaleCell_View, dgv_SaleCell_Del, dgv_SaleCell_InfoId });
             this.tabControlPanel_Sales.Controls.AddRange(new Control[] { dgv_SaleShopList, pl_Sales_Page, pl_Sales_Top });
             this.tabItem_Sales.Controls.Add(this.tabControlPanel_Sales);
             this.panel2.Controls.AddRange(new Control[] { comboBoxEx_TransPubTime, txtTrans_RentalStart, txtTrans_RentalEnd, txtTrans_TransMoneyStart, txtTrans_TransMoneyEnd, buttonX3, label9, label8, label7, label11, label10 });

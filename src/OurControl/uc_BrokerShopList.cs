@@ -23,7 +23,7 @@ namespace MivoVik.WinUI.OurControl
         private System.Windows.Forms.TextBox txtRentEnd;
         private System.Windows.Forms.TextBox txtRentStart;
         private System.Windows.Forms.Label label2;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_RentalLastChanageTime;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_RentalLastChangeTime;
         private System.Windows.Forms.Label label1;
         private DevComponents.DotNetBar.TabItem tabItem_Rent;
         private DevComponents.DotNetBar.TabControlPanel tabControlPanel_Sales;
@@ -38,7 +38,7 @@ namespace MivoVik.WinUI.OurControl
         private System.Windows.Forms.Panel pl_Trans_Page;
         private Pagerrrr.Pager pager_ShopTrans;
         private System.Windows.Forms.Panel panel1;
-        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_RentalCell_ShopLastChanageTime;
+        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_RentalCell_ShopLastChangeTime;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_RentalCell_ShopInfoTitle;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_RentalCell_ShopRent;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_RentalCell_ShopUseArea;
@@ -55,7 +55,7 @@ namespace MivoVik.WinUI.OurControl
         private System.Windows.Forms.Label label5;
         private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx_SalePubTime;
         private System.Windows.Forms.Label label6;
-        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_SaleCell_LastChanageTime;
+        private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_SaleCell_LastChangeTime;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_SaleCell_ShopInfoTitle;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_SaleCell_UseArea;
         private DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn dgv_SaleCell_Price;

@@ -23,7 +23,7 @@ namespace MivoVik.WinUI.OurControl
             this.lv_PublishRunState = new ListViewEx();
             this.chRun_Index = new ColumnHeader();
             this.ch_CurOperateType = new ColumnHeader();
-            this.chRun_HouseSrouceType = new ColumnHeader();
+            this.chRun_HouseSourceType = new ColumnHeader();
             this.chRun_InfoTitle = new ColumnHeader();
             this.chRun_RunState = new ColumnHeader();
             this.chRun_RetMemo = new ColumnHeader();
@@ -45,7 +45,7 @@ namespace MivoVik.WinUI.OurControl
             this.lv_PublishRunState.ContextMenuStrip = this.contextMenuBar_PublishTaskExtended;
             this.chRun_Index.Text = "序号";
             this.ch_CurOperateType.Text = "操作类型";
-            this.chRun_HouseSrouceType.Text = "房源类型";
+            this.chRun_HouseSourceType.Text = "房源类型";
             this.chRun_InfoTitle.Text = "标题";
             this.chRun_RunState.Text = "状态";
             this.chRun_RetMemo.Text = "返回信息";
@@ -59,7 +59,7 @@ namespace MivoVik.WinUI.OurControl
             this.btn_Remove.Location = new Point(180, 6);
             this.btnItemMenuTask.DropDownItems.AddRange(new ToolStripItem[] { btnItem_TaskCode, btnItem_AllCode });
             this.contextMenuBar_PublishTaskExtended.Items.AddRange(new ToolStripItem[] { btnItem_Exe, btnItem_AllExe, btnItem_ReAll, btnItem_Del, btnItem_RemoveAll, btnItemMenuTask });
-            this.lv_PublishRunState.Columns.AddRange(new ColumnHeader[] { chRun_Index, ch_CurOperateType, chRun_HouseSrouceType, chRun_InfoTitle, chRun_RunState, chRun_RetMemo });
+            this.lv_PublishRunState.Columns.AddRange(new ColumnHeader[] { chRun_Index, ch_CurOperateType, chRun_HouseSourceType, chRun_InfoTitle, chRun_RunState, chRun_RetMemo });
             this.panel1.Controls.Add(this.lv_PublishRunState);
             this.panel2.Controls.AddRange(new Control[] { btn_All, btn_ReAll, btn_Remove });
             this.Controls.AddRange(new Control[] { panel1, panel2 });

@@ -26,7 +26,7 @@ namespace MivoVik.WinUI.OurControl
         private DevComponents.DotNetBar.Controls.ListViewEx lv_PublishRunState;
         private System.Windows.Forms.ColumnHeader chRun_Index;
         private System.Windows.Forms.ColumnHeader ch_CurOperateType;
-        private System.Windows.Forms.ColumnHeader chRun_HouseSrouceType;
+        private System.Windows.Forms.ColumnHeader chRun_HouseSourceType;
         private System.Windows.Forms.ColumnHeader chRun_InfoTitle;
         private System.Windows.Forms.ColumnHeader chRun_RunState;
         private System.Windows.Forms.ColumnHeader chRun_RetMemo;

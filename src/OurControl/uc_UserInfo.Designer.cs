@@ -18,7 +18,7 @@ namespace MivoVik.WinUI.OurControl
             this.label13 = new Label();
             this.labProvinceAndCity = new Label();
             this.label11 = new Label();
-            this.txtStroeAddress = new TextBox();
+            this.txtStoreAddress = new TextBox();
             this.label9 = new Label();
             this.txtStoreName = new TextBox();
             this.txtCompanyName = new TextBox();
@@ -41,7 +41,7 @@ namespace MivoVik.WinUI.OurControl
             this.txtShortStoreName = new TextBox();
             this.label3 = new Label();
             this.picLog_User = new PictureBox();
-            this.opePicDialog = new OpenFileDialog();
+            this.openPicDialog = new OpenFileDialog();
             this.btnRegUrl = new ButtonX();
             this.txtIndeNo = new TextBox();
             this.panel_PersonFill.Dock = DockStyle.Fill;
@@ -62,7 +62,7 @@ namespace MivoVik.WinUI.OurControl
             this.txtShortStoreName.Location = new Point(110, 135);
             this.label9.Text = "门店地址：";
             this.label9.Location = new Point(10, 168);
-            this.txtStroeAddress.Location = new Point(110, 165);
+            this.txtStoreAddress.Location = new Point(110, 165);
             this.label11.Text = "所在城市：";
             this.label11.Location = new Point(10, 198);
             this.labProvinceAndCity.Location = new Point(110, 198);
@@ -98,7 +98,7 @@ namespace MivoVik.WinUI.OurControl
             this.txtNewPwd.PasswordChar = '*';
             this.btnUpdate.Text = "修改密码";
             this.btnUpdate.Location = new Point(220, 39);
-            this.panel_PersonFill.Controls.AddRange(new Control[] { label2, labAccount, label4, labTrueName, label6, txtCompanyName, label8, txtStoreName, label3, txtShortStoreName, label9, txtStroeAddress, label11, labProvinceAndCity, label13, txtMobile, label14, txtEmail, label10, txtIndeNo, btnRegUrl, label1, richMemo, btnSave, picLog_User });
+            this.panel_PersonFill.Controls.AddRange(new Control[] { label2, labAccount, label4, labTrueName, label6, txtCompanyName, label8, txtStoreName, label3, txtShortStoreName, label9, txtStoreAddress, label11, labProvinceAndCity, label13, txtMobile, label14, txtEmail, label10, txtIndeNo, btnRegUrl, label1, richMemo, btnSave, picLog_User });
             this.panel_PersonBottom.Controls.AddRange(new Control[] { label15, txtOldPwd, label16, txtNewPwd, btnUpdate });
             this.Controls.AddRange(new Control[] { panel_PersonFill, panel_PersonBottom });
             this.Size = new Size(560, 500);

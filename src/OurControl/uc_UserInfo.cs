@@ -23,7 +23,7 @@ namespace MivoVik.WinUI.OurControl
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label labProvinceAndCity;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.TextBox txtStroeAddress;
+        private System.Windows.Forms.TextBox txtStoreAddress;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.TextBox txtStoreName;
         private System.Windows.Forms.TextBox txtCompanyName;
@@ -46,7 +46,7 @@ namespace MivoVik.WinUI.OurControl
         private System.Windows.Forms.TextBox txtShortStoreName;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.PictureBox picLog_User;
-        private System.Windows.Forms.OpenFileDialog opePicDialog;
+        private System.Windows.Forms.OpenFileDialog openPicDialog;
         private DevComponents.DotNetBar.ButtonX btnRegUrl;
         private System.Windows.Forms.TextBox txtIndeNo;
 

@@ -21,7 +21,7 @@ namespace MivoVik.WebBrowser
 
         public event EventHandler<SuperTabStripTabItemCloseEventArgs> TabItemCloseChanged;
 
-        public delegate void ChanageUrl(string url);
+        public delegate void ChangeUrl(string url);
 
         public BrowserManager(SuperTabControl tabControl)
         {
@@ -49,7 +49,7 @@ namespace MivoVik.WebBrowser
         /// A public delegate field rather than an event, so any caller can overwrite or invoke it;
         /// every address opened is passed to it when it is set.
         /// </summary>
-        public BrowserManager.ChanageUrl chanage;
+        public BrowserManager.ChangeUrl change;
 
         public void NewTab(string url)
         {
@@ -90,8 +90,8 @@ namespace MivoVik.WebBrowser
         {
             browser.Parent.Text = url;
             browser.Navigate(url);
-            if (chanage != null)
-                chanage(url);
+            if (change != null)
+                change(url);
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace MivoVik.WebBrowser
             InitializeComponent();
             list = new List<string>();
             _windowManager = new BrowserManager(tabControl);
-            _windowManager.chanage = AddHistory;
+            _windowManager.change = AddHistory;
             goButton.Click += (s, e) => _windowManager.Open(comboBoxEx_History.Text);
         }
 
