@@ -78,15 +78,15 @@ namespace MivoVik.WinUI
         private ToolStripMenuItem ExitToolStripMenuItem;
         private System.Windows.Forms.WebBrowser webMarque;
 
-        private System.Timers.Timer t;
+        private System.Timers.Timer killNotAliveTimer;
 
         public frm_Main()
         {
             InitializeComponent();
             _dicMain = new Dictionary<string, object>();
-            t = new System.Timers.Timer(60000);
-            t.Elapsed += t_Elapsed;
-            t.Start();
+            killNotAliveTimer = new System.Timers.Timer(60000);
+            killNotAliveTimer.Elapsed += killNotAliveTimer_Elapsed;
+            killNotAliveTimer.Start();
             webMarque.ObjectForScripting = this;
             btnItem_BrokerHousing.Click += (s, e) => new frm_BrokerHousingSalesCommon().Show();
             btnItem_Broker_Office.Click += (s, e) => new frm_BrokerOfficeCommon().Show();
@@ -114,7 +114,7 @@ namespace MivoVik.WinUI
         /// System.Timers.Timer raises Elapsed on a thread-pool thread unless a SynchronizingObject
         /// is set, so this handler runs off the UI thread and must not touch controls directly.
         /// </summary>
-        private void t_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        private void killNotAliveTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             ThreadManage.KillNotAlive();
         }

@@ -3,7 +3,7 @@
  * alive state, auto-login and auto-publish flags, email, login name and its state, site id and
  * memo, and a context menu offers registration and back-end links, opening the site, saving the
  * account, logging in and alive checks. Two BackgroundWorkers, a hover tooltip with a delay timer,
- * and a timer handler calling ble.AccountAutoCheckAlive drive it.
+ * and a timer handler calling aliveChecker.AccountAutoCheckAlive drive it.
  */
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
@@ -27,17 +27,17 @@ namespace MivoVik.WinUI.OurControl
 
         private BackgroundWorker workerex;
 
-        private AccountAliveChecker ble;
+        private AccountAliveChecker aliveChecker;
 
-        private System.Timers.Timer t;
+        private System.Timers.Timer aliveCheckTimer;
 
         public uc_WebSiteList()
         {
             InitializeComponent();
-            ble = new AccountAliveChecker(dgv_WebSiteList, dgv_Cell_BrokerWebSiteLoginName, dgv_Cell_TestToOpen, dgv_Cell_Alive);
-            t = new System.Timers.Timer(60000);
-            t.Elapsed += t_Elapsed;
-            t.Start();
+            aliveChecker = new AccountAliveChecker(dgv_WebSiteList, dgv_Cell_BrokerWebSiteLoginName, dgv_Cell_TestToOpen, dgv_Cell_Alive);
+            aliveCheckTimer = new System.Timers.Timer(60000);
+            aliveCheckTimer.Elapsed += aliveCheckTimer_Elapsed;
+            aliveCheckTimer.Start();
         }
 
         private IContainer components;
@@ -74,9 +74,9 @@ namespace MivoVik.WinUI.OurControl
         /// Runs on a thread-pool thread, so any grid updates made by this check must be marshaled
         /// to the UI thread.
         /// </summary>
-        private void t_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        private void aliveCheckTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            ble.AccountAutoCheckAlive();
+            aliveChecker.AccountAutoCheckAlive();
         }
     }
 

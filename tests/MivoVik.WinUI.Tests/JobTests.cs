@@ -172,7 +172,7 @@ namespace MivoVik.WinUI.Tests
             DataGridViewRow down = AddRow(list, grid, "b", "http://127.0.0.1:" + unserved + "/");
             DataGridViewRow none = AddRow(list, grid, "c", "");
             int alive = Ui.Field<DataGridViewColumn>(list, "dgv_Cell_Alive").Index;
-            Ui.Call(list, "t_Elapsed", null, null);
+            Ui.Call(list, "aliveCheckTimer_Elapsed", null, null);
             Ui.PumpUntil(() => up.Cells[alive].Value != null && down.Cells[alive].Value != null);
             Assert.Equal("正常", up.Cells[alive].Value);
             Assert.Equal("失效", down.Cells[alive].Value);
