@@ -56,7 +56,7 @@ namespace MivoVik.Common
             catch (Exception ex)
             {
                 // An error page is still an answer from the site.
-                blAlive = ex is WebException && ((WebException)ex).Response != null;
+                blAlive = (ex as WebException)?.Response != null;
             }
             if (!dgv.IsDisposed)
                 dgv.Invoke(new MethodInvoker(() => row.Cells[colAlive.Index].Value = blAlive ? "正常" : "失效"));
